@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ControllerInterop;
 using TelneTia.TORLATIXConnector.Resources;
 
 namespace TelneTia.TORLATIXConnector

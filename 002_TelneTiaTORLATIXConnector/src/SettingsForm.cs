@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using FHConnectorResources = TelneTia.TORLATIXConnector.Resources;
-using ControllerInterop;
 
 namespace TelneTia.TORLATIXConnector
 {
@@ -484,7 +483,7 @@ namespace TelneTia.TORLATIXConnector
         {
             try
             {
-                loadedTemplates = exporterSettings.LoadAvailableTemplates(generalDirectory);
+                loadedTemplates = exporterSettings.LoadAvailableTemplates(generalDirectory) as List<FHExporterSettingsTemplate>;
                 // Sorting before filling the combo keeps combo index and list index in step.
                 loadedTemplates.Sort(new FHExportTemplateComparer());
 
