@@ -125,17 +125,21 @@ static class Host
     }
 
     /// <summary>
-    /// Runs an export while answering each settings dialog that it opens, and counts them.
+    /// Runs the code while answering each settings dialog that it opens and closing any other
+    /// window, such as a message box, and counts them.
     /// </summary>
     public static int Dialogs(Action<SettingsForm> answer, Action run)
     {
         int opened = 0;
         EventHandler onIdle = delegate
         {
-            SettingsForm form = Application.OpenForms.OfType<SettingsForm>().FirstOrDefault(f => f.Visible);
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
             if (form == null) return;
             opened++;
-            answer(form);
+            if (form is SettingsForm)
+                answer((SettingsForm)form);
+            else
+                form.Close();
         };
         Application.Idle += onIdle;
         try

@@ -59,7 +59,7 @@ public class SettingsDialogTests
             Assert.False(Host.Get<CheckBox>(form, "checkBoxGeneralSave").Enabled);
 
             Host.Fill(form, "unsaved", Host.NewDirectory(), ImageType.PDF, 0, 0, BatchType.Simple, OutputType.Together);
-            Host.Click(form, "btnOK_Click");
+            Assert.Equal(0, Host.Dialogs(null, () => Host.Click(form, "btnOK_Click")));
 
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal("unsaved", form.ExportSettings.TemplateName);
