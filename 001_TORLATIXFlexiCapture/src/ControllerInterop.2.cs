@@ -230,7 +230,7 @@ namespace TORLATIX.FlexiCapture
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0)]
-        IProperty this[[In] int _index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        IExportRegistrationProperty this[[In] int _index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(unchecked((int) 0x60020002))]
         int Count { [DispId(unchecked((int) 0x60020002)), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -37,7 +39,7 @@ namespace TelneTia.TORLATIXConnector
 			{
 				errorLog.AppendLine(String.Format("{0}Source: {1}",indendation,innerException.Source)); 
                 errorLog.AppendLine(String.Format("{0}Message: {1}",indendation,innerException.Message));
-				errorLog.AppendLine(String.Format("{0}Data: {1}",indendation,innerException.Data));
+				errorLog.AppendLine(String.Format("{0}Data: {1}",indendation,String.Join(", ",innerException.Data.Cast<DictionaryEntry>().Select(entry => entry.Key + "=" + entry.Value))));
                 errorLog.AppendLine(String.Format("{0}TargetSite: {1}",indendation,innerException.TargetSite==null?String.Empty:innerException.TargetSite.Name ));
 				errorLog.AppendLine(String.Format("{0}StackTrace: {1}",indendation,innerException.StackTrace));
 				errorLog.AppendLine(String.Format("{0}Inner exception:",indendation));
@@ -47,7 +49,7 @@ namespace TelneTia.TORLATIXConnector
 			errorLog.AppendLine(String.Format("Help link: {0}",exception.HelpLink));
 			if (!WriteLog(errorLog.ToString()))
 			{
-				MessageBox.Show(Resources.SettingsForm.errorUnexpectedSaving,Resources.SettingsForm.alert,MessageBoxButtons.OKCancel,MessageBoxIcon.Stop);
+				MessageBox.Show(Resources.SettingsForm.errorUnexpectedSaving,Resources.SettingsForm.alert,MessageBoxButtons.OK,MessageBoxIcon.Stop);
 			}
 		}
 

@@ -297,7 +297,7 @@ namespace TelneTia.TORLATIXConnector
         private bool ValidateForm()
         {
             // A name is required only for a new template that will be saved.
-            if (radioButtonGeneralNew.Checked && string.IsNullOrEmpty(textBoxGeneralTemplateName.Text) && checkBoxGeneralSave.Checked)
+            if (radioButtonGeneralNew.Checked && string.IsNullOrEmpty(textBoxGeneralTemplateName.Text) && checkBoxGeneralSave.Checked && checkBoxGeneralSave.Enabled)
             {
                 RaiseError(FHConnectorResources.SettingsForm.errorEmptyTemplate, textBoxGeneralTemplateName);
                 return false;
