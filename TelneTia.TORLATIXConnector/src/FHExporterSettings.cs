@@ -98,10 +98,7 @@ namespace TelneTia.TORLATIXConnector
 				if (templates==null)
 					return null;
 
-				String fileName = name+".fhexport";
-
-				FHExporterSettingsTemplate template = templates.Find(temp => temp.TemplateName == name);
-				return template;
+				return templates.Find(temp => temp.TemplateName == name);
 			}
 		#endregion
 	}

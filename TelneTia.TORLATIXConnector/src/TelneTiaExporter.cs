@@ -106,7 +106,6 @@ namespace TelneTia.TORLATIXConnector
 				{
 					xmlDatabase = new List<List<string[]>>();
 					
-					string documentID = DocRef.Id;
 					string schemaName = DocRef.TemplateName;
 
 					// Check if connector is used first time. If so, load last used settings
@@ -429,7 +428,6 @@ namespace TelneTia.TORLATIXConnector
 					if(sw!=null)
 						sw.Close();
 				}
-				return;
 			}
 
 			/// <summary>

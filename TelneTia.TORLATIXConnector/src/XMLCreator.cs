@@ -18,7 +18,6 @@ namespace TelneTia.TORLATIXConnector
         /// </summary>
         internal string SerializeExportTemplate(FHExporterSettingsTemplate template)
         {
-            string xmlString;
             MemoryStream memoryStream = null;
             XmlTextWriter xmlWriter = null;
 
@@ -29,15 +28,10 @@ namespace TelneTia.TORLATIXConnector
                 xmlWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
 
                 serializer.Serialize(xmlWriter, template);
-                // Reads back the same stream the serializer wrote to, so ToArray returns every
-                // byte written including the UTF-8 byte order mark the writer emits.
-                memoryStream = (MemoryStream)xmlWriter.BaseStream;
                 UTF8Encoding encoding = new UTF8Encoding();
-                // ToArray copies the whole buffer regardless of the stream position, so no rewind
-                // is needed before decoding.
-                xmlString = encoding.GetString(memoryStream.ToArray());
-
-                return xmlString;
+                // ToArray copies every byte written, including the UTF-8 byte order mark the writer
+                // emits, regardless of the stream position, so no rewind is needed before decoding.
+                return encoding.GetString(memoryStream.ToArray());
             }
             catch (Exception ex)
             {
@@ -53,7 +47,6 @@ namespace TelneTia.TORLATIXConnector
         internal FHExporterSettingsTemplate DeserializeExportTemplate(string xml)
         {
             MemoryStream memStreamIn = null;
-            XmlTextWriter xmlWriter = null;
 
             try
             {
@@ -62,15 +55,13 @@ namespace TelneTia.TORLATIXConnector
                 // The string is re-encoded as UTF-8 bytes so the reader can parse it from a
                 // stream.
                 memStreamIn = new MemoryStream(encoding.GetBytes(xml));
-                xmlWriter = new XmlTextWriter(memStreamIn, Encoding.UTF8);
 
                 XmlReader xmlReader = XmlReader.Create(memStreamIn);
                 // CanDeserialize only checks that the root element matches the template type;
                 // other XML yields null rather than an exception.
                 if (serializer.CanDeserialize(xmlReader))
                 {
-                    FHExporterSettingsTemplate template = (FHExporterSettingsTemplate)serializer.Deserialize(xmlReader);
-                    return template;
+                    return (FHExporterSettingsTemplate)serializer.Deserialize(xmlReader);
                 }
                 return null;
             }
@@ -114,15 +105,12 @@ namespace TelneTia.TORLATIXConnector
         /// </summary>
         internal string LoadFile(string path)
         {
-            // This initial value is never returned, because a read failure always throws.
-            string fileContent = string.Empty;
             StreamReader reader = null;
 
             try
             {
                 reader = new StreamReader(path);
-                fileContent = reader.ReadToEnd();
-                return fileContent;
+                return reader.ReadToEnd();
             }
             catch (Exception ex)
             {
