@@ -34,20 +34,20 @@ namespace TelneTia.TORLATIXConnector
 				if (!Directory.Exists(directory))
 					return null;
 
-				var isFiles = Directory.GetFiles(directory, String.Format("*.{0}",fhExportExtention));
+				var templateFiles = Directory.GetFiles(directory, String.Format("*.{0}",fhExportExtention));
 
-				for (int i = 0; i < isFiles.Length; i++)
+				for (int i = 0; i < templateFiles.Length; i++)
 					try
 					{
-						String xml = xmlCreator.LoadFile(isFiles[i]);
-						FHExporterSettingsTemplate azt = xmlCreator.DeserializeExportTemplate(xml);
+						String xml = xmlCreator.LoadFile(templateFiles[i]);
+						FHExporterSettingsTemplate template = xmlCreator.DeserializeExportTemplate(xml);
 						
-						if(azt!=null)
-							availiableTemplates.Add(azt);
+						if(template!=null)
+							availiableTemplates.Add(template);
 					}
 					catch (Exception exception)
 					{
-						errors.SaveToErrorLog(new Exception("Loading template "+isFiles[i]+" failed",exception));
+						errors.SaveToErrorLog(new Exception("Loading template "+templateFiles[i]+" failed",exception));
 					}
 
 				return availiableTemplates;
