@@ -132,12 +132,12 @@ namespace TelneTia.TORLATIXConnector
 					string xmlName = String.Empty;
 					if (exportTemplate.BatchType == BatchType.Simple)
 					{
-						xmlName = "export.xml";
+						xmlName = DEFAULT_EXPORT_FILE_NAME + DEFAULT_EXPORT_FILE_EXT;
 						completeName = Path.Combine(rootFolder, xmlName);
 					}
 					else
 					{
-						xmlName = "export_" + schemaName + DEFAULT_EXPORT_FILE_EXT;
+						xmlName = DEFAULT_EXPORT_FILE_NAME + "_" + schemaName + DEFAULT_EXPORT_FILE_EXT;
 
 						completeName = Path.Combine(rootFolder, xmlName);
 					}
